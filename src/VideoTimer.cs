@@ -14,8 +14,8 @@ public class VideoTimer : MonoBehaviour
         int highscore = PlayerPrefs.GetInt(BoardManager.instance.activeDifficult.title);
         // Example: best score 1200, current score 950, so 250 is shown. If there is no saved best,
         // the best counts as 0 and the shown value goes negative.
-        int score = highscore - GameManager.instance.gameScore;
-        scoreField.text = I2.Loc.ScriptLocalization.Get("highscore requirements").Replace("{POINTS}", score.ToString());
+        int points = highscore - GameManager.instance.gameScore;
+        scoreField.text = I2.Loc.ScriptLocalization.Get("highscore requirements").Replace("{POINTS}", points.ToString());
 
         StartCount();
     }
