@@ -5,9 +5,9 @@ public class BoardManager : MonoBehaviour
     public static BoardManager instance;
 
     [System.Serializable]
-    public class Difficult { public string title; }
+    public class Difficulty { public string title; }
 
-    public Difficult activeDifficult;
+    public Difficulty activeDifficult;
 
     void Awake()
     {
